@@ -152,8 +152,9 @@ namespace App.Mimic
                 }
             
 
-                string[] parts = version.Split('.');
-                string versionPart = string.Format("{0}.{1}.{2}", parts[0], parts[1], parts[2]);
+                // Without a three-part file version, the report carries the version as found.
+                string[] parts = (version ?? String.Empty).Split('.');
+                string versionPart = parts.Length < 3 ? version : string.Format("{0}.{1}.{2}", parts[0], parts[1], parts[2]);
 
 
                 StartPageUrl = new Url("http://register.brightwell.example/StartPage/Mimic/RTM_7.0/BrightwellMimic.xml");

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Reflection;
 
 using App.Mimic;
 using B3.CoreKit;
@@ -46,6 +48,17 @@ namespace App.Tests
             Assert.Same(app.WizardIcon, app.LicenseController.WizardIcon);
             Assert.Equal("Mimic", app.CheckForUpdatesController.RegistryRoot);
             Assert.EndsWith("v=7.0.0", app.DebugReportUrl.ToString());
+        }
+
+        [Fact]
+        public void RtmStartUpWithoutAssemblyFileReportsNoVersion()
+        {
+            // An assembly loaded from bytes has no file at its CodeBase, so no version is found.
+            var assembly = Assembly.Load(File.ReadAllBytes(typeof(MimicApplication).Assembly.Location));
+            var app = (B3.AppKit.Application)Activator.CreateInstance(assembly.GetType("App.Mimic.MimicApplication"));
+            app.StartUpShared();
+
+            Assert.EndsWith("v=", app.DebugReportUrl.ToString());
         }
 
         [Fact]
