@@ -22,9 +22,9 @@ namespace App.MovieSync
         [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
         [System.STAThreadAttribute()]
         public static void Main() {
-            WpfApp Chronos = new WpfApp();
-            Chronos.InitializeComponent();
-            Chronos.Run();
+            WpfApp app = new WpfApp();
+            app.InitializeComponent();
+            app.Run();
         }
     }
 }
