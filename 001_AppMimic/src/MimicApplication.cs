@@ -144,7 +144,6 @@ namespace App.Mimic
                 var urlCodeBase = new Url(Shared.GetType().Assembly.CodeBase);
                 if (urlCodeBase.DoesFileExist())
                 {
-                    var date = urlCodeBase.GetLastWriteTime();
                     // GetVersionInfo needs a file-system path, so the CodeBase URL is turned into
                     // one before the lookup.
                     version = urlCodeBase.ToNoScheme().TrimStart('/');                    

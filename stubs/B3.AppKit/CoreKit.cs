@@ -66,11 +66,6 @@ namespace B3.CoreKit
             return mUrl.StartsWith("file:", StringComparison.OrdinalIgnoreCase) && File.Exists(FilePath);
         }
 
-        public DateTime GetLastWriteTime()
-        {
-            return File.GetLastWriteTime(FilePath);
-        }
-
         public override string ToString()
         {
             return mUrl;
